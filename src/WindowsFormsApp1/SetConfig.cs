@@ -22,12 +22,11 @@ namespace WindowsFormsApp1
             {
                 if (!String.IsNullOrEmpty(setnametb.Text) && !String.IsNullOrEmpty(setresttb.Text))
                 {
-                    // The name is stored before the rest is parsed, so a rest that fails
-                    // conversion still leaves the new name in Form1.CurrentSetName.
+                    // Text that isn't a whole number in Int32 range throws here, before either
+                    // value is handed back, and the empty catch keeps the dialog open.
+                    int rest = Convert.ToInt32(setresttb.Text);
                     Form1.CurrentSetName = setnametb.Text;
-                    // Text that isn't a whole number in Int32 range throws here, and the empty
-                    // catch keeps the dialog open.
-                    Form1.CurrentSetRest = Convert.ToInt32(setresttb.Text);
+                    Form1.CurrentSetRest = rest;
                     this.Close();
                 }
             }
