@@ -170,7 +170,7 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void Form1EditsSetsThenSavesAndOpensThem()
+        public void Form1EditsSetsKeepsThemOnAFailedRestThenSavesAndOpensThem()
         {
             Form1 form = OpenForm1();
             Find(form, "filenametb").Text = "edited";
