@@ -141,6 +141,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void SetConfigHandsBackNameAndRest()
         {
+            Form1.CurrentSetName = null;
             SetConfig dialog = new SetConfig("Dips", "75");
             dialog.Show();
 
