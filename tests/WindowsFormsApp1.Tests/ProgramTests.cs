@@ -102,6 +102,8 @@ namespace WindowsFormsApp1.Tests
             using (FileStream stream = File.Create(FileInteractor.GetFilePath(FileInteractor.location, "version")))
                 new BinaryFormatter().Serialize(stream, new Version(1, 0));
             Assert.Throws<SerializationException>(() => FileInteractor.LoadProgram("version"));
+            FileInteractor.SaveProgram(new CaliProgram("Start", "version", new Sesh[0], "Cat", "Desc", "img"));
+            Assert.Equal("Start", FileInteractor.LoadProgram("version").Name);
         }
 
         [Fact]

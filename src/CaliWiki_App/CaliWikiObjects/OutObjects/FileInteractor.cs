@@ -102,10 +102,10 @@ namespace CaliWiki_App.CaliWikiObjects.OutObjects
             {
                 BinaryFormatter binaryForm = new BinaryFormatter();
                 binaryForm.Binder = new ProgramBinder();
-                FileStream Stream = new FileStream(FilePath, FileMode.Open);
-
-                program = binaryForm.Deserialize(Stream) as CaliProgram;
-                Stream.Close();
+                using (FileStream Stream = new FileStream(FilePath, FileMode.Open))
+                {
+                    program = binaryForm.Deserialize(Stream) as CaliProgram;
+                }
             }
 
             if (program == null)
