@@ -82,8 +82,6 @@ namespace CaliWiki_App.CaliWikiObjects.OutObjects
                 program.Descreption,
                 program.Illustration
               );
-            prog.Name = program.Name;
-            prog.FileName = program.FileName;
 
             binaryForm.Serialize(Stream, prog);
             Stream.Close();
