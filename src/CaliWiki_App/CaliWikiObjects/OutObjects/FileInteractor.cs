@@ -106,11 +106,6 @@ namespace CaliWiki_App.CaliWikiObjects.OutObjects
                 }
             }
 
-            if (program == null)
-            {
-                return null;
-            }
-
             return program;
         }
     }
